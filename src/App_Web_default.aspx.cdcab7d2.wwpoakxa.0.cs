@@ -9,6 +9,8 @@ namespace ASP {
         
         private static object __fileDependencies;
         
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = ASP.default_aspx.__PageInspector_LoadHelper("SetTraceData");
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public default_aspx() {
             string[] dependencies;
@@ -20,6 +22,223 @@ namespace ASP {
                 ASP.default_aspx.__initialized = true;
             }
             this.Server.ScriptTimeout = 30000000;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+            this.AddWrappedFileDependencies(ASP.default_aspx.__fileDependencies);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(default_aspx @__ctrl) {
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control2();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlHead __ctrl2;
+            __ctrl2 = this.__BuildControlHead1();
+            @__parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control19();
+            @__parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlForm __ctrl4;
+            __ctrl4 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control256();
+            @__parser.AddParsedSubObject(__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control20();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control21();
+            @__parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3;
+            __ctrl3 = this.__BuildControlSpan1();
+            @__parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.LiteralControl __ctrl4;
+            __ctrl4 = this.__BuildControl__control23();
+            @__parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl5;
+            __ctrl5 = this.__BuildControlSpan2();
+            @__parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control25();
+            @__parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.LiteralControl __ctrl7;
+            __ctrl7 = this.__BuildControl__control26();
+            @__parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.WebControls.LinkButton __ctrl8;
+            __ctrl8 = this.__BuildControlLinkButton2();
+            @__parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.LiteralControl __ctrl9;
+            __ctrl9 = this.__BuildControl__control28();
+            @__parser.AddParsedSubObject(__ctrl9);
+            System.Web.UI.LiteralControl __ctrl10;
+            __ctrl10 = this.__BuildControl__control29();
+            @__parser.AddParsedSubObject(__ctrl10);
+            System.Web.UI.LiteralControl __ctrl11;
+            __ctrl11 = this.__BuildControl__control30();
+            @__parser.AddParsedSubObject(__ctrl11);
+            System.Web.UI.LiteralControl __ctrl12;
+            __ctrl12 = this.__BuildControl__control31();
+            @__parser.AddParsedSubObject(__ctrl12);
+            System.Web.UI.LiteralControl __ctrl13;
+            __ctrl13 = this.__BuildControl__control32();
+            @__parser.AddParsedSubObject(__ctrl13);
+            System.Web.UI.LiteralControl __ctrl14;
+            __ctrl14 = this.__BuildControl__control33();
+            @__parser.AddParsedSubObject(__ctrl14);
+            System.Web.UI.LiteralControl __ctrl15;
+            __ctrl15 = this.__BuildControl__control34();
+            @__parser.AddParsedSubObject(__ctrl15);
+            System.Web.UI.LiteralControl __ctrl16;
+            __ctrl16 = this.__BuildControl__control35();
+            @__parser.AddParsedSubObject(__ctrl16);
+            System.Web.UI.LiteralControl __ctrl17;
+            __ctrl17 = this.__BuildControl__control36();
+            @__parser.AddParsedSubObject(__ctrl17);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl18;
+            __ctrl18 = this.__BuildControldd91();
+            @__parser.AddParsedSubObject(__ctrl18);
+            System.Web.UI.LiteralControl __ctrl19;
+            __ctrl19 = this.__BuildControl__control38();
+            @__parser.AddParsedSubObject(__ctrl19);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl20;
+            __ctrl20 = this.__BuildControldd92();
+            @__parser.AddParsedSubObject(__ctrl20);
+            System.Web.UI.LiteralControl __ctrl21;
+            __ctrl21 = this.__BuildControl__control40();
+            @__parser.AddParsedSubObject(__ctrl21);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl22;
+            __ctrl22 = this.__BuildControlLi2();
+            @__parser.AddParsedSubObject(__ctrl22);
+            System.Web.UI.LiteralControl __ctrl23;
+            __ctrl23 = this.__BuildControl__control56();
+            @__parser.AddParsedSubObject(__ctrl23);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl24;
+            __ctrl24 = this.__BuildControlLi3();
+            @__parser.AddParsedSubObject(__ctrl24);
+            System.Web.UI.LiteralControl __ctrl25;
+            __ctrl25 = this.__BuildControl__control62();
+            @__parser.AddParsedSubObject(__ctrl25);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl26;
+            __ctrl26 = this.__BuildControlLi45();
+            @__parser.AddParsedSubObject(__ctrl26);
+            System.Web.UI.LiteralControl __ctrl27;
+            __ctrl27 = this.__BuildControl__control68();
+            @__parser.AddParsedSubObject(__ctrl27);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl28;
+            __ctrl28 = this.__BuildControlLi1();
+            @__parser.AddParsedSubObject(__ctrl28);
+            System.Web.UI.LiteralControl __ctrl29;
+            __ctrl29 = this.BuildSpacerAfterAncillaryMenu();
+            @__parser.AddParsedSubObject(__ctrl29);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl30;
+            __ctrl30 = this.__BuildControldd3();
+            @__parser.AddParsedSubObject(__ctrl30);
+            System.Web.UI.LiteralControl __ctrl31;
+            __ctrl31 = this.__BuildControl__control142();
+            @__parser.AddParsedSubObject(__ctrl31);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl32;
+            __ctrl32 = this.__BuildControldd4();
+            @__parser.AddParsedSubObject(__ctrl32);
+            System.Web.UI.LiteralControl __ctrl33;
+            __ctrl33 = this.__BuildControl__control150();
+            @__parser.AddParsedSubObject(__ctrl33);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl34;
+            __ctrl34 = this.__BuildControldd5();
+            @__parser.AddParsedSubObject(__ctrl34);
+            System.Web.UI.LiteralControl __ctrl35;
+            __ctrl35 = this.__BuildControl__control158();
+            @__parser.AddParsedSubObject(__ctrl35);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl36;
+            __ctrl36 = this.__BuildControldd6();
+            @__parser.AddParsedSubObject(__ctrl36);
+            System.Web.UI.LiteralControl __ctrl37;
+            __ctrl37 = this.__BuildControl__control166();
+            @__parser.AddParsedSubObject(__ctrl37);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl38;
+            __ctrl38 = this.BuildBwgMenu();
+            @__parser.AddParsedSubObject(__ctrl38);
+            System.Web.UI.LiteralControl __ctrl39;
+            __ctrl39 = this.BuildSpacerAfterBwgMenu();
+            @__parser.AddParsedSubObject(__ctrl39);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl40;
+            __ctrl40 = this.BuildHouseholdMenu();
+            @__parser.AddParsedSubObject(__ctrl40);
+            System.Web.UI.LiteralControl __ctrl41;
+            __ctrl41 = this.BuildSpacerAfterHouseholdMenu();
+            @__parser.AddParsedSubObject(__ctrl41);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl42;
+            __ctrl42 = this.BuildVehicleMasterMenu();
+            @__parser.AddParsedSubObject(__ctrl42);
+            System.Web.UI.LiteralControl __ctrl43;
+            __ctrl43 = this.BuildSpacerAfterVehicleMasterMenu();
+            @__parser.AddParsedSubObject(__ctrl43);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl44;
+            __ctrl44 = this.BuildVehicleServiceMenu();
+            @__parser.AddParsedSubObject(__ctrl44);
+            System.Web.UI.LiteralControl __ctrl45;
+            __ctrl45 = this.BuildSpacerAfterVehicleServiceMenu();
+            @__parser.AddParsedSubObject(__ctrl45);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl46;
+            __ctrl46 = this.__BuildControldd11();
+            @__parser.AddParsedSubObject(__ctrl46);
+            System.Web.UI.LiteralControl __ctrl47;
+            __ctrl47 = this.__BuildControl__control234();
+            @__parser.AddParsedSubObject(__ctrl47);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl48;
+            __ctrl48 = this.__BuildControldd12();
+            @__parser.AddParsedSubObject(__ctrl48);
+            System.Web.UI.LiteralControl __ctrl49;
+            __ctrl49 = this.__BuildControl__control252();
+            @__parser.AddParsedSubObject(__ctrl49);
+            System.Web.UI.LiteralControl __ctrl50;
+            __ctrl50 = this.__BuildControl__control253();
+            @__parser.AddParsedSubObject(__ctrl50);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl51;
+            __ctrl51 = this.__BuildControlMsgdiv();
+            @__parser.AddParsedSubObject(__ctrl51);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl52;
+            __ctrl52 = this.__BuildControlAccPriDiv();
+            @__parser.AddParsedSubObject(__ctrl52);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl53;
+            __ctrl53 = this.__BuildControlProductRangeDiv();
+            @__parser.AddParsedSubObject(__ctrl53);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl54;
+            __ctrl54 = this.__BuildControlDLDiv();
+            @__parser.AddParsedSubObject(__ctrl54);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl55;
+            __ctrl55 = this.__BuildControlShipmentDiv();
+            @__parser.AddParsedSubObject(__ctrl55);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl56;
+            __ctrl56 = this.__BuildControlDlNotUploadedDiv();
+            @__parser.AddParsedSubObject(__ctrl56);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl57;
+            __ctrl57 = this.__BuildControlQuoteVettingDiv();
+            @__parser.AddParsedSubObject(__ctrl57);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl58;
+            __ctrl58 = this.__BuildControlDashboard();
+            @__parser.AddParsedSubObject(__ctrl58);
+            System.Web.UI.LiteralControl __ctrl59;
+            __ctrl59 = this.__BuildControl__control254();
+            @__parser.AddParsedSubObject(__ctrl59);
+            System.Web.UI.LiteralControl __ctrl60;
+            __ctrl60 = this.__BuildControl__control255();
+            @__parser.AddParsedSubObject(__ctrl60);
+            return @__ctrl;
         }
         
         protected System.Web.Profile.DefaultProfile Profile {

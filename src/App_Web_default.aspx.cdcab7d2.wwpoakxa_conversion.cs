@@ -11,7 +11,7 @@ namespace ASP {
             @__ctrl.ID = "AA31";
             @__ctrl.HRef = "dataentrysclplanfrshwaste_master.aspx";
             System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control200();
+            __ctrl1 = this.BuildFreshWasteBasicEntryText();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);

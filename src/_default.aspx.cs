@@ -11,9 +11,5 @@ namespace sbm
 {
     public partial class _default : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e)
-        {
-
-        }
     }
 }

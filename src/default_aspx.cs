@@ -1,5 +1,6 @@
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
 
 namespace ASP
 {
@@ -9,14 +10,6 @@ namespace ASP
         private const string TabbedItemSeparator = "</li>\r\n\t\t\t\t\t\t\t<li>";
         private const string MenuClosing = "</li>\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t";
         private const string LongMenuClosing = "</li>\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t";
-
-        // Opening markup of a dropdown menu: the toggle link and the start of its submenu.
-        private static string MenuHeader(string title)
-        {
-            return "\r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"micon dw dw-apartment\"></span><span class=\"mtext\">"
-                + title
-                + "</span>\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>";
-        }
 
         private static HtmlAnchor MenuLink(string id, string href, string icon, string text)
         {
@@ -30,9 +23,16 @@ namespace ASP
         // Builds a <li class="dropdown"> whose children are the given controls and markup strings, in order.
         private static HtmlGenericControl MenuDropdown(string id, params object[] parts)
         {
-            HtmlGenericControl item = new HtmlGenericControl("li");
-            item.ID = id;
+            HtmlGenericControl item = ServerElement("li", id, parts);
             ((IAttributeAccessor)item).SetAttribute("class", "dropdown");
+            return item;
+        }
+
+        // Builds a server element whose children are the given controls and markup strings, in order.
+        private static HtmlGenericControl ServerElement(string tag, string id, params object[] parts)
+        {
+            HtmlGenericControl item = new HtmlGenericControl(tag);
+            item.ID = id;
             IParserAccessor parser = item;
             foreach (object part in parts)
             {
@@ -40,6 +40,42 @@ namespace ASP
                 parser.AddParsedSubObject(control ?? new LiteralControl((string)part));
             }
             return item;
+        }
+
+        private HtmlGenericControl __BuildControlLi1()
+        {
+            A573 = MenuLink("A573", "ancillaryrabillentry.aspx", __BuildControl__control106());
+            A574 = MenuLink("A574", "ancillaryrabilledit.aspx", new LiteralControl("<span class=\"micon dw dw-edit2\">RA Bill Updation</span>"));
+            A575 = MenuLink("A575", "ancillaryrabillreport.aspx", new LiteralControl("<span class=\"micon dw dw-invoice\">RA Bill Report</span>"));
+            Li1 = MenuDropdown("Li1",
+                __BuildControl__control69(),
+                __BuildControlA555(), __BuildControl__control71(),
+                __BuildControlA556(), __BuildControl__control73(),
+                __BuildControlA557(), __BuildControl__control75(),
+                __BuildControlA558(), __BuildControl__control77(),
+                __BuildControlA559(), __BuildControl__control79(),
+                __BuildControlA560(), __BuildControl__control81(),
+                __BuildControlA561(), __BuildControl__control83(),
+                __BuildControlA562(), __BuildControl__control85(),
+                __BuildControlA563(), __BuildControl__control87(),
+                __BuildControlA564(), __BuildControl__control89(),
+                __BuildControlA565(), __BuildControl__control91(),
+                __BuildControlA566(), __BuildControl__control93(),
+                __BuildControlA567(), __BuildControl__control95(),
+                __BuildControlA568(), __BuildControl__control97(),
+                __BuildControlA569(), __BuildControl__control99(),
+                __BuildControlA570(), __BuildControl__control101(),
+                __BuildControlA571(), __BuildControl__control103(),
+                __BuildControlA572(), __BuildControl__control105(),
+                A573, SpacedItemSeparator,
+                A574, TabbedItemSeparator,
+                A575, "</li>\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t");
+            return Li1;
+        }
+
+        private LiteralControl BuildSpacerAfterAncillaryMenu()
+        {
+            return new LiteralControl("\r\n\r\n                    ");
         }
 
         private HtmlGenericControl __BuildControldd3()
@@ -114,9 +150,110 @@ namespace ASP
             return new LiteralControl("\r\n\r\n                    ");
         }
 
-        private LiteralControl __BuildControl__control167()
+        private LiteralControl BuildBwgMenuHeader()
         {
-            return new LiteralControl(MenuHeader("Bulk Waste Generation"));
+            return MenuHeader("Bulk Waste Generation");
+        }
+
+        private static Label PanelLabel(string id)
+        {
+            Label label = new Label();
+            label.ID = id;
+            return label;
+        }
+
+        private HtmlGenericControl __BuildControlMsgdiv()
+        {
+            Msgdiv = ServerElement("div", "Msgdiv", "No project is selected for this session.");
+            return Msgdiv;
+        }
+
+        private HtmlGenericControl __BuildControlAccPriDiv()
+        {
+            AccPriBuyerId = PanelLabel("AccPriBuyerId");
+            AccPriSupplyerId = PanelLabel("AccPriSupplyerId");
+            AccPriDateId = PanelLabel("AccPriDateId");
+            AccPriPlanner = PanelLabel("AccPriPlanner");
+            AccPriDiv = ServerElement("div", "AccPriDiv",
+                "Buyer: ", AccPriBuyerId,
+                " Supplier: ", AccPriSupplyerId,
+                " Date: ", AccPriDateId,
+                " Planner: ", AccPriPlanner);
+            return AccPriDiv;
+        }
+
+        private HtmlGenericControl __BuildControlProductRangeDiv()
+        {
+            ProductBuyerId = PanelLabel("ProductBuyerId");
+            ProductSupplyerId = PanelLabel("ProductSupplyerId");
+            ProductPlanner = PanelLabel("ProductPlanner");
+            ProductRangeDiv = ServerElement("div", "ProductRangeDiv",
+                "Buyer: ", ProductBuyerId,
+                " Supplier: ", ProductSupplyerId,
+                " Planner: ", ProductPlanner);
+            return ProductRangeDiv;
+        }
+
+        private HtmlGenericControl __BuildControlDLDiv()
+        {
+            DlBuyerId = PanelLabel("DlBuyerId");
+            DLSupplyerId = PanelLabel("DLSupplyerId");
+            DLDateId = PanelLabel("DLDateId");
+            DLPlanner = PanelLabel("DLPlanner");
+            DLDiv = ServerElement("div", "DLDiv",
+                "Buyer: ", DlBuyerId,
+                " Supplier: ", DLSupplyerId,
+                " Date: ", DLDateId,
+                " Planner: ", DLPlanner);
+            return DLDiv;
+        }
+
+        private HtmlGenericControl __BuildControlShipmentDiv()
+        {
+            ShipmentSupplyerId = PanelLabel("ShipmentSupplyerId");
+            ShipmentDateId = PanelLabel("ShipmentDateId");
+            ShipmentPlanner = PanelLabel("ShipmentPlanner");
+            ShipmentDiv = ServerElement("div", "ShipmentDiv",
+                "Supplier: ", ShipmentSupplyerId,
+                " Date: ", ShipmentDateId,
+                " Planner: ", ShipmentPlanner);
+            return ShipmentDiv;
+        }
+
+        private HtmlGenericControl __BuildControlDlNotUploadedDiv()
+        {
+            DlNotUploadedBuyerId = PanelLabel("DlNotUploadedBuyerId");
+            DlNotUploadedSupplyerId = PanelLabel("DlNotUploadedSupplyerId");
+            DlNotUploadedDateId = PanelLabel("DlNotUploadedDateId");
+            DlNotUploadedPlanner = PanelLabel("DlNotUploadedPlanner");
+            DlNotUploadedDiv = ServerElement("div", "DlNotUploadedDiv",
+                "Buyer: ", DlNotUploadedBuyerId,
+                " Supplier: ", DlNotUploadedSupplyerId,
+                " Date: ", DlNotUploadedDateId,
+                " Planner: ", DlNotUploadedPlanner);
+            return DlNotUploadedDiv;
+        }
+
+        private HtmlGenericControl __BuildControlQuoteVettingDiv()
+        {
+            QuoteBuyerId = PanelLabel("QuoteBuyerId");
+            QuoteSupplyerId = PanelLabel("QuoteSupplyerId");
+            QuoteDate = PanelLabel("QuoteDate");
+            QuotePlanner = PanelLabel("QuotePlanner");
+            QuoteVettingDiv = ServerElement("div", "QuoteVettingDiv",
+                "Buyer: ", QuoteBuyerId,
+                " Supplier: ", QuoteSupplyerId,
+                " Date: ", QuoteDate,
+                " Planner: ", QuotePlanner);
+            return QuoteVettingDiv;
+        }
+
+        private HtmlGenericControl __BuildControlDashboard()
+        {
+            Dashboard = ServerElement("div", "Dashboard",
+                PanelLabel("AccPri"), PanelLabel("ProductRange"), PanelLabel("DL"),
+                PanelLabel("DlNotUploaded"), PanelLabel("Shipment"), PanelLabel("QuoteVetting"));
+            return Dashboard;
         }
     }
 }

@@ -13,9 +13,5 @@ namespace sbm
 {
 	public partial class _default : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e)
-        {
-
-        }
     }
 }

@@ -11,7 +11,7 @@ namespace sbm
 {
     public partial class _default : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e)
+        protected void Page_LoadComplete(object sender, EventArgs e)
         {
             if (!IsPostBack)
             {
@@ -29,8 +29,10 @@ namespace sbm
             }
         }
 
-        protected void Page_LoadComplete(object sender, EventArgs e)
+        protected void linkLogout_Click(object sender, EventArgs e)
         {
+            Session.Abandon();
+            Response.Redirect("default.aspx");
         }
     }
 

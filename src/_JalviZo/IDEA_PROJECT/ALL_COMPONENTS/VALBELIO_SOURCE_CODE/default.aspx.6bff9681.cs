@@ -20,7 +20,7 @@
                 this.dd11 = @__ctrl;
                 @__ctrl.ID = "dd11";
                 ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "dropdown");
-                System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control199();
+                System.Web.UI.LiteralControl __ctrl1 = this.BuildFreshWasteMenuHeader();
                 System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
                 __parser.AddParsedSubObject(__ctrl1);
                 System.Web.UI.HtmlControls.HtmlAnchor __ctrl2 = this.__BuildControlAA31();
@@ -710,6 +710,17 @@
                     33285,
                     940,
                     true});
+                return @__ctrl;
+            }
+            
+            /// <summary>
+            ///BuildControl 的 __BuildControl__control256 方法
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private global::System.Web.UI.LiteralControl __BuildControl__control256() {
+                global::System.Web.UI.LiteralControl @__ctrl;
+                
+                @__ctrl = new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n");
                 return @__ctrl;
             }
         }
