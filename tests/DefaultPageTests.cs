@@ -29,11 +29,12 @@ namespace Tests
             Assert.Contains(">Logout</a>", html);
             Assert.Contains("Powered By:Example Software", html);
             Assert.EndsWith("</html>\r\n", html);
+            Assert.DoesNotContain("<svg", html.Substring(0, html.IndexOf("</head>")));
             string[] menu =
             {
                 "Asset Register", "assetregister.aspx", "Ancillary Work", "RA Bill Entry", "ancillaryrabillentry.aspx",
                 "Capacity Building", "dataentrycb.aspx", "Bulk Waste Generation", "dataentrybwg.aspx",
-                "Enumeration of Households", "dataentryeh.aspx", "Scal Up Plan - Fresh Waste", "dataentrysclplanfrshwaste_master.aspx",
+                "Enumeration of Households", "dataentryeh.aspx", "reportvchmstdtl.aspx", "reportvchlsrvdtl.aspx", "Scal Up Plan - Fresh Waste", "dataentrysclplanfrshwaste_master.aspx",
                 "Scal Up Plan - Legacy Waste", "dataentrysclplanlegacywaste_master.aspx",
             };
             foreach (string item in menu)
@@ -58,8 +59,9 @@ namespace Tests
                 string html = site.Host.Get("dashname=" + name);
                 foreach (string panel in Panels)
                     Assert.Equal(panel == name + "Div", Rendered(html, panel));
-                Assert.False(Rendered(html, "Dashboard"));
+                Assert.Equal(name == "0" || name == "Unknown", Rendered(html, "Dashboard"));
             }
+            Assert.True(Rendered(site.Host.Get(""), "Dashboard"));
         }
 
         [Fact]

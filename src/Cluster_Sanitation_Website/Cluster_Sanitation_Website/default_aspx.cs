@@ -171,7 +171,7 @@ namespace ASP
 
         private HtmlAnchor BuildVehicleServiceReportLink()
         {
-            A30 = MenuLink("A30", "reportvchmstdtl.aspx", MenuText("dw-invoice", "Report"));
+            A30 = MenuLink("A30", "reportvchlsrvdtl.aspx", MenuText("dw-invoice", "Report"));
             return A30;
         }
 

@@ -113,8 +113,8 @@ namespace sbm
 
                             default:
                                 {
-                                    Msgdiv.Visible = false;
-                                    Dashboard.Visible = false;
+                                    Msgdiv.Visible = Session["ProjectId"] == null;
+                                    Dashboard.Visible = true;
                                     AccPriDiv.Visible = false;
                                     ProductRangeDiv.Visible = false;
                                     DLDiv.Visible = false;
