@@ -26,10 +26,9 @@ namespace sbm
 
                     try
                     {
-                        string dashname1 = "";
-                        dashname1 = (Request.QueryString["dashname"] == null || Request.QueryString["dashname"] == "0") ? "" : Request.QueryString["dashname"];
+                        string dashname = (Request.QueryString["dashname"] == null || Request.QueryString["dashname"] == "0") ? "" : Request.QueryString["dashname"];
                        
-                        switch (dashname1)
+                        switch (dashname)
                         {
                             case "ProductRange":
                                 {
@@ -163,21 +162,15 @@ namespace sbm
                         var keys = DataProvider.GetDataSet("EXEC DashBoard_Proc ").Tables[0].Columns;
                         foreach (DataColumn key in keys)
                         {
-                            var keyname = key.ColumnName;
-
-                            var label = Dashboard.FindControl(keyname) as Label;
+                            var label = Dashboard.FindControl(key.ColumnName) as Label;
                             if (label != null)
                             {
                                 label.Text = data.GetValue(key.Ordinal).ToString();
                             }
-                            else
-                            {
-                                continue;
-                            }
 
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
 
                     }

@@ -88,7 +88,7 @@ namespace Tests
             Page page = new ASP.default_aspx();
             try
             {
-                ((IHttpHandler)page).ProcessRequest(context);
+                page.ProcessRequest(context);
                 context.Response.Flush();
             }
             catch (Exception ex)
