@@ -5,9 +5,6 @@ namespace ASP
 {
     public partial class default_aspx : sbm._default, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler
     {
-        private const string ItemSeparatorSpaces = "</li>\r\n                            <li>";
-        private const string ItemSeparatorTabs = "</li>\r\n\t\t\t\t\t\t\t<li>";
-        private const string SubmenuEnd = "</li>\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t";
         private const string MenuSpacer = "\r\n\r\n                    ";
 
         private static LiteralControl MenuText(string icon, string caption)
@@ -45,7 +42,7 @@ namespace ASP
             return item;
         }
 
-        // Waste data section
+        // Bulk waste generation section
         private HtmlAnchor BuildBwgDataEntryLink()
         {
             A9 = MenuLink("A9", "dataentrybwg.aspx", MenuText("dw-edit2", "Data Entry"));
@@ -69,11 +66,11 @@ namespace ASP
             dd7 = DropDownItem("dd7",
                 BuildBwgMenuHeader(),
                 BuildBwgDataEntryLink(),
-                new LiteralControl(ItemSeparatorSpaces),
+                new LiteralControl(SpacedItemSeparator),
                 BuildBwgUpdateLink(),
-                new LiteralControl(ItemSeparatorTabs),
+                new LiteralControl(TabbedItemSeparator),
                 BuildBwgReportLink(),
-                new LiteralControl(SubmenuEnd));
+                new LiteralControl(MenuClosing));
             return dd7;
         }
 
@@ -106,11 +103,11 @@ namespace ASP
             dd8 = DropDownItem("dd8",
                 MenuHeader("Enumeration of Households"),
                 BuildHouseholdDataEntryLink(),
-                new LiteralControl(ItemSeparatorSpaces),
+                new LiteralControl(SpacedItemSeparator),
                 BuildHouseholdUpdateLink(),
-                new LiteralControl(ItemSeparatorTabs),
+                new LiteralControl(TabbedItemSeparator),
                 BuildHouseholdReportLink(),
-                new LiteralControl(SubmenuEnd));
+                new LiteralControl(MenuClosing));
             return dd8;
         }
 
@@ -143,11 +140,11 @@ namespace ASP
             dd9 = DropDownItem("dd9",
                 MenuHeader("Vehicle Master"),
                 BuildVehicleMasterDataEntryLink(),
-                new LiteralControl(ItemSeparatorSpaces),
+                new LiteralControl(SpacedItemSeparator),
                 BuildVehicleMasterUpdateLink(),
-                new LiteralControl(ItemSeparatorTabs),
+                new LiteralControl(TabbedItemSeparator),
                 BuildVehicleMasterReportLink(),
-                new LiteralControl(SubmenuEnd));
+                new LiteralControl(MenuClosing));
             return dd9;
         }
 
@@ -180,11 +177,11 @@ namespace ASP
             dd10 = DropDownItem("dd10",
                 MenuHeader("Vehicle Service Detail"),
                 BuildVehicleServiceDataEntryLink(),
-                new LiteralControl(ItemSeparatorSpaces),
+                new LiteralControl(SpacedItemSeparator),
                 BuildVehicleServiceUpdateLink(),
-                new LiteralControl(ItemSeparatorTabs),
+                new LiteralControl(TabbedItemSeparator),
                 BuildVehicleServiceReportLink(),
-                new LiteralControl(SubmenuEnd));
+                new LiteralControl(MenuClosing));
             return dd10;
         }
 

@@ -75,7 +75,7 @@ namespace ASP
 
         private LiteralControl BuildSpacerAfterAncillaryMenu()
         {
-            return new LiteralControl("\r\n\r\n                    ");
+            return new LiteralControl(MenuSpacer);
         }
 
         private HtmlGenericControl __BuildControldd3()
@@ -129,7 +129,7 @@ namespace ASP
 
         private LiteralControl __BuildControl__control158()
         {
-            return new LiteralControl("\r\n\r\n                    ");
+            return new LiteralControl(MenuSpacer);
         }
 
         private HtmlGenericControl __BuildControldd6()
@@ -147,7 +147,7 @@ namespace ASP
 
         private LiteralControl __BuildControl__control166()
         {
-            return new LiteralControl("\r\n\r\n                    ");
+            return new LiteralControl(MenuSpacer);
         }
 
         private LiteralControl BuildBwgMenuHeader()
