@@ -14,9 +14,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control68() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\r\n\r\n\r\n                    ");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12152, 28, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -26,9 +24,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"mico" +
                     "n dw dw-apartment\"></span><span class=\"mtext\">Ancillary Work</span>\r\n\t\t\t\t\t\t</a" +
                     ">\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12225, 201, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -36,9 +32,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control70() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Dumpsite Entry</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12490, 53, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -53,9 +47,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control70();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12426, 121, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -63,9 +55,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control71() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12547, 39, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -73,9 +63,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control72() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Dumpsite Updation</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12648, 56, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -90,9 +78,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control72();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12586, 122, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -100,9 +86,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control73() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12708, 18, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -110,9 +94,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control74() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Dumpsite Report</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12791, 56, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -127,9 +109,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control74();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12726, 125, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -137,9 +117,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control75() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12851, 77, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -147,9 +125,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control76() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Work Details Entry</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12995, 57, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -164,9 +140,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control76();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 12928, 128, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -174,9 +148,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control77() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13056, 39, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -184,9 +156,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control78() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Work Details Updation</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13160, 60, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -201,9 +171,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control78();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13095, 129, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -211,9 +179,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control79() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13224, 18, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -221,9 +187,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control80() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Work Details Report</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13310, 60, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -238,9 +202,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control80();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13242, 132, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -248,9 +210,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control81() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13374, 77, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -258,9 +218,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control82() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">AA&FS Entry</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13511, 50, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -275,9 +233,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control82();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13451, 114, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -285,9 +241,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control83() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13565, 39, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -295,9 +249,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control84() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">AA&FS Updation</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13662, 53, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -312,9 +264,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control84();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13604, 115, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -322,9 +272,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control85() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13719, 18, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -332,9 +280,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control86() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">AA&FS Report</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13798, 53, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -349,9 +295,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control86();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13737, 118, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -359,9 +303,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control87() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                         <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13855, 78, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -369,9 +311,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control88() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Tender Entry</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13995, 51, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -386,9 +326,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control88();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 13933, 117, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -396,9 +334,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control89() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14050, 39, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -406,9 +342,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control90() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Tender Updation</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14149, 54, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -423,9 +357,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control90();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14089, 118, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -433,9 +365,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control91() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14207, 18, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -443,9 +373,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control92() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Tender Report</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14288, 54, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -460,9 +388,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control92();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14225, 121, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -470,9 +396,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control93() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                         <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14346, 78, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -480,9 +404,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control94() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Work Order Entry</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14489, 55, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -497,9 +419,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control94();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14424, 124, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -507,9 +427,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control95() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14548, 39, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -517,9 +435,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control96() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Work Order Updation</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14650, 58, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -534,9 +450,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control96();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14587, 125, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -544,9 +458,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control97() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14712, 18, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -554,9 +466,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control98() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Work Order Report</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14796, 58, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -571,9 +481,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control98();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14730, 128, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -581,9 +489,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control99() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14858, 77, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -591,9 +497,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control100() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Physical Status Entry</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15005, 60, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -608,9 +512,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control100();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 14935, 134, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -618,9 +520,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control101() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15069, 39, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -628,9 +528,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control102() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Physical Status Updation</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15176, 63, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -645,9 +543,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control102();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15108, 135, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -655,9 +551,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control103() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15243, 18, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -665,9 +559,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control104() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Physical Status Report</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15332, 63, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -682,9 +574,7 @@ namespace ASP {
             @__ctrl1 = this.__BuildControl__control104();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15261, 138, false});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -692,9 +582,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control105() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15399, 77, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
         
@@ -702,9 +590,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control106() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">RA Bill Entry</span>");
-        #pragma warning disable 1998
                 __PageInspector_SetTraceData(new object[] {@__ctrl, null, 15538, 52, true});
-        #pragma warning restore 1998
                 return @__ctrl;
         }
     }
