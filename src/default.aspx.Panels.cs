@@ -170,9 +170,9 @@ namespace sbm
 
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        LogFile.Write(ex.ToString());
                     }
 
                    

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Tests
@@ -99,10 +100,20 @@ namespace Tests
         [Fact]
         public void PageErrorGoesToTheLogFile()
         {
+            string path = Path.Combine(site.Dir, "App_Data", "error.log");
+            File.Delete(path);
             Reply reply = site.Host.Request("", null);
-            string log = File.ReadAllText(Path.Combine(site.Dir, "App_Data", "error.log"));
+            string log = File.ReadAllText(path);
             Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d System.Web.HttpException", log);
             Assert.Contains("sbm._default.Page_Load", log);
+
+            File.Delete(path);
+            site.Host.Request("dashname=DL", new Hashtable { { "Div_Code", "D9" } });
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d System.IndexOutOfRangeException", File.ReadAllText(path));
+
+            File.Delete(path);
+            Parallel.For(0, 40, i => site.Host.Request("", null));
+            Assert.Equal(40, Regex.Matches(File.ReadAllText(path), "System.Web.HttpException").Count);
         }
     }
 }

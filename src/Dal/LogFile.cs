@@ -6,12 +6,17 @@ namespace sbm.Dal
 {
     public static class LogFile
     {
-        // Appends a time-stamped line to App_Data/error.log of the site.
+        private static readonly object Sync = new object();
+
+        // Appends a time-stamped line to App_Data/error.log of the site, one request at a time.
         public static void Write(string message)
         {
             string path = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data", "error.log");
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.AppendAllText(path, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + message + Environment.NewLine);
+            lock (Sync)
+            {
+                File.AppendAllText(path, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + message + Environment.NewLine);
+            }
         }
     }
 }
